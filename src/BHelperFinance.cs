@@ -1,7 +1,6 @@
 using System;
 using RENRILIA.Finance.Common;
 using RENRILIA.Finance.Base;
-using RENRILIA.Base.SystemFrameworks;
 using System.Windows.Forms;
 using System.ServiceModel; 
 
