@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.ServiceModel;
 using FinanceServer;
 using RENRILIA.Finance.Base.WCFService;
@@ -29,9 +28,8 @@ namespace Tests
             client = server.Client();
         }
 
-        private static T Records<T>(string kind, params object[] rows) where T : DataSet, new()
+        private static T Records<T>(T data, string kind, params object[] rows) where T : DataSet
         {
-            T data = new T();
             DataTable table = data.Tables.Add(kind);
             table.Columns.Add(kind + "ID");
             table.Columns.Add("MingCheng");
@@ -53,9 +51,8 @@ namespace Tests
             Assert.Equal(30, kinds.Length);
             foreach (string kind in kinds)
             {
-                MethodInfo records = typeof(ServiceClientTests).GetMethod("Records", BindingFlags.NonPublic | BindingFlags.Static)
-                    .MakeGenericMethod(typeof(KeMuData).Assembly.GetType("RENRILIA.Finance.Common.Data." + kind + "Data"));
-                Func<object[], object> save = rows => Call("Save" + kind, records.Invoke(null, new object[] { kind, rows }), "s");
+                Type type = typeof(KeMuData).Assembly.GetType("RENRILIA.Finance.Common.Data." + kind + "Data");
+                Func<object[], object> save = rows => Call("Save" + kind, Records((DataSet)Activator.CreateInstance(type), kind, rows), "s");
                 Assert.Equal(true, save(new object[] { "1", "a", "2", "b" }));
                 Assert.Equal(new[] { "b" }, Names((DataSet)Call("Get" + kind + "By" + kind + "ID", "2", "s"), kind));
                 Assert.Equal(new[] { "a" }, Names((DataSet)Call("Get" + kind + "ByCondition", "MingCheng = 'a'", "s"), kind));
@@ -67,9 +64,9 @@ namespace Tests
         [Fact]
         public void DeletesRemoveTheRowOfAKnownID()
         {
-            client.SaveFenNei(Records<FenNeiData>("FenNei", "9", "f"), "s");
-            client.SaveKeMu(Records<KeMuData>("KeMu", "9", "k"), "s");
-            client.SavePingZheng(Records<PingZhengData>("PingZheng", "9", "p"), "s");
+            client.SaveFenNei(Records(new FenNeiData(), "FenNei", "9", "f"), "s");
+            client.SaveKeMu(Records(new KeMuData(), "KeMu", "9", "k"), "s");
+            client.SavePingZheng(Records(new PingZhengData(), "PingZheng", "9", "p"), "s");
             Assert.True(client.DeleteFeiNeiInfo("9", "s"));
             Assert.True(client.DeleteKeMuInfo("9", "s"));
             Assert.True(client.DeletePingZhengInfo("9", "s"));
@@ -101,8 +98,8 @@ namespace Tests
         [Fact]
         public void LedgerOpeningIsSavedAndHandedBackAccepted()
         {
-            ZhangBoChuShiData zhangBoChuShi = Records<ZhangBoChuShiData>("ZhangBoChuShi", "5", "z");
-            XiTongChanShuData xiTongChanShu = Records<XiTongChanShuData>("XiTongChanShu", "5", "x");
+            ZhangBoChuShiData zhangBoChuShi = Records(new ZhangBoChuShiData(), "ZhangBoChuShi", "5", "z");
+            XiTongChanShuData xiTongChanShu = Records(new XiTongChanShuData(), "XiTongChanShu", "5", "x");
             Assert.True(client.SaveZhangBoChuShiInfo(ref zhangBoChuShi, ref xiTongChanShu, "s"));
             Assert.Null(zhangBoChuShi.GetChanges());
             Assert.Null(xiTongChanShu.GetChanges());
