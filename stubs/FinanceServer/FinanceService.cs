@@ -29,8 +29,8 @@ namespace FinanceServer
                     if (stored == null)
                     {
                         stored = table.Clone();
-                        store.Tables.Add(stored);
                         stored.PrimaryKey = new[] { stored.Columns[table.TableName + "ID"] };
+                        store.Tables.Add(stored);
                     }
                     stored.Merge(table, false, MissingSchemaAction.Add);
                 }
