@@ -66,10 +66,11 @@ namespace FinanceServer
 
         private bool Delete<T>(string id)
         {
+            string kind = Kind<T>();
             lock (store)
             {
-                if (store.Tables[Kind<T>()] == null) return false;
-                List<DataRow> rows = Rows(Kind<T>(), id);
+                if (store.Tables[kind] == null) return false;
+                List<DataRow> rows = Rows(kind, id);
                 rows.ForEach(row => row.Table.Rows.Remove(row));
                 return rows.Count > 0;
             }
